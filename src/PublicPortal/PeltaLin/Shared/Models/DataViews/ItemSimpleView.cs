@@ -1,0 +1,7 @@
+namespace PeltaLin.Shared.DataViews
+{
+    public class ItemSimpleView
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace PeltaLin.Shared.Integrations;
+
+public enum IntegrationOrigin
+{
+    Unknown,
+    Glovo,
+    JustEat,
+}
