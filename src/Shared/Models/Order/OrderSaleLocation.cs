@@ -1,4 +1,3 @@
-using TaltaZa.Shared.Base;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 

@@ -1,7 +1,6 @@
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 using TaltaZa.Shared.Abstract;
-using PeltaLin.Shared.Constantes;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace PeltaLin.Shared

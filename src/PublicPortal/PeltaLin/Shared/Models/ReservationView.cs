@@ -1,6 +1,5 @@
 using FluentValidation;
 using PeltaLin.Resources.Validators;
-using PeltaLin.Shared.Enums;
 using System;
 
 namespace PeltaLin.Shared

@@ -1,4 +1,3 @@
-using PeltaLin.Shared.Enums;
 
 namespace PeltaLin.Shared
 {

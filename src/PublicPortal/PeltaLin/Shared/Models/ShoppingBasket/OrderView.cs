@@ -1,13 +1,7 @@
-using PeltaLin.Shared.Abstract;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using PeltaLin.Shared.Enums;
-using PeltaLin.Shared.Models.Abstract;
-using PeltaLin.Shared.Payments.Models;
 using System.Text.Json.Serialization;
-using TaltaZa.Shared.Models.PaymentResponse;
-using TaltaZa.Shared.Enums.Payments;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace PeltaLin.Shared

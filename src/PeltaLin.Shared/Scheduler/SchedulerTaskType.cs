@@ -1,0 +1,5 @@
+namespace PeltaLin.Shared.Scheduler;
+
+public enum SchedulerTaskType
+{
+}

@@ -1,0 +1,7 @@
+using Microsoft.AspNetCore.Identity;
+
+namespace PeltaLin.UserIdentity;
+
+public class ShopIdentityUser : IdentityUser
+{
+}

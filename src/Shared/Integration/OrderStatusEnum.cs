@@ -1,0 +1,5 @@
+namespace PeltaLin.Shared.Integrations;
+
+public enum OrderStatusEnum
+{
+}

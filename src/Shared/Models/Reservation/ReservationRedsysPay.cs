@@ -1,0 +1,7 @@
+using TaltaZa.Shared.Abstract;
+
+namespace PeltaLin.Shared;
+
+public class ReservationRedsysPay : IdRestaurantModel
+{
+}

@@ -1,0 +1,5 @@
+namespace PeltaLin.Shared;
+
+public enum CashflowType
+{
+}

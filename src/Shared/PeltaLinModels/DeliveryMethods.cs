@@ -1,0 +1,8 @@
+namespace PeltaLin.Shared;
+
+public enum DeliveryMethods
+{
+    Delivery,
+    TakeAway,
+    InLocal,
+}

@@ -1,0 +1,6 @@
+namespace PeltaLin.Shared.Responses
+{
+    public class BrandResponse
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace TaltaZa.Shared.Abstract
+{
+    public class GuidRestaurantModel : IdRestaurantModel
+    {
+        public string Guid { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace TaltaZa.Shared.Integrations;
+
+public enum EventType
+{
+}
