@@ -26,7 +26,7 @@ namespace PeltaLin.Shared
             PaymentTypeEnum = order.PaymentTypeEnum;
             DeliveryAddress = order.DeliveryAddress == null ? null : new AddressView() { Line1 = order.DeliveryAddress.Line1, Line2 = order.DeliveryAddress.Line2, PostalCode = order.DeliveryAddress.PostalCode, Town = order.DeliveryAddress.Town };
             OrderSaleLocationView = order.OrderSaleLocation == null ? null : new OrderSaleLocationView()
-            { IdSaleCenter = order.OrderSaleLocation.IdSaleCenter, Name = order.OrderSaleLocation.Name, NameSaleCenter = order.OrderSaleLocation.NameSaleCenter };
+            { IdSaleCenter = order.OrderSaleLocation.IdSaleCenter, Name = order.OrderSaleLocation.Name, NameSaleCenter = order.OrderSaleLocation.NameSaleCenter, IdSaleLocation = order.OrderSaleLocation.IdSaleLocation };
             List<OrderLineView> orderlineList = new();
             foreach (var orderline in order.OrderLines)
             {
