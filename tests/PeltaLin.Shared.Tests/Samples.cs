@@ -50,4 +50,7 @@ public static class Samples
         OrderPromotionFreeFromXList = { new OrderPromotionFreeFromXView { PromotionFreeFromXId = 23, Name = "Postre gratis", OrderLineCreationId = 1002 } },
         OrderProductSurcharges = { new OrderProductSurchargeView { Name = "Envase", BasePrice = 0.5m } },
     };
+
+    /// <summary>ICU versions differ on the space before a currency symbol: a plain or a no-break space.</summary>
+    public static string Spaced(string text) => text.Replace('\u00a0', ' ');
 }
