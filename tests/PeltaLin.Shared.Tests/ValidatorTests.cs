@@ -37,7 +37,7 @@ public class ValidatorTests
     [InlineData("Lucía", "lucia@example", "600111222", ValidatorConstants.EMAIL_BAD_FORMAT)]
     [InlineData("Lucía", "lucia@example.com", "600 111", ValidatorConstants.BAD_PHONE)]
     [InlineData("Lucía", "lucia@example.com", null, ValidatorConstants.BAD_PHONE)]
-    public void OrderViewValidator_TakeAway_NeedsNameMailAndPhone(string name, string mail, string phone, string message)
+    public void OrderViewValidator_TakeAway_NeedsNameMailAndPhone(string name, string mail, string? phone, string message)
     {
         var basket = new OrderView { DeliveryMethodSelected = DeliveryMethods.TakeAway, Name = name, Mail = mail, Phone = phone, DeliveryAddress = null };
 

@@ -1,4 +1,3 @@
-
 namespace PeltaLin.Shared
 {
     public class RestaurantConfigView
