@@ -18,8 +18,8 @@ public class TotalsTests
             (view.GetSubTotal(), view.GetTotalPrice(), view.GetTotalPriceWhitShippingCosts(), view.GetTotalDiscount()),
         })
         {
-            // 22 - 10 % (2.2) + surcharges 1.5 - discount 3 = 18.3; shipping 2.5; discount 22 - 18.3.
-            Assert.Equal((22m, 18.3m, 20.8m, 3.7m), totals);
+            // 22 - 10 % (2.2) + surcharges 1.5 - discount 3 = 18.3; shipping 2.5; discount 2.2 + 3, surcharges aside.
+            Assert.Equal((22m, 18.3m, 20.8m, 5.2m), totals);
         }
 
         Assert.Equal(new[] { 20m, 2m }, order.OrderLines.Select(l => l.GetTotalPrice()));

@@ -52,7 +52,7 @@ public class Order : IdRestaurantModel
 
     public decimal GetTotalDiscount()
     {
-        return GetSubTotal() - GetTotalPrice();
+        return GetSubTotal() + Surcharges - GetTotalPrice();
     }
 
     public bool PaidOut { get; set; }

@@ -165,7 +165,7 @@ namespace PeltaLin.Shared
 
         public decimal GetTotalDiscount()
         {
-            var discount = GetSubTotal() - GetTotalPrice();
+            var discount = GetSubTotal() + Surcharges - GetTotalPrice();
             return discount;
         }
         public int ScheduleEventId { get; set; }
