@@ -11,9 +11,9 @@ public class GlovoIntegrationConfig : IdRestaurantModel
     public int? AddressId { get; set; }
     public string? ExternalId { get; set; }
     public string? StoreUrl { get; set; }
-    [ForeignKey("Topping")]
+    [ForeignKey("DefaultTopping")]
     public int? DefaultToppingId { get; set; }
-    [ForeignKey("Item")]
+    [ForeignKey("DefaultItem")]
     public int? DefaultItemId { get; set; }
 
     public Topping? DefaultTopping { get; set; }
