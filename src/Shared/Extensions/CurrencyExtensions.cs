@@ -19,14 +19,14 @@ public static class CurrencyExtensions
     
     public static string GetISOCurrencySymbol(this CultureInfo cultureInfo)
     {
-        RegionInfo myRI1 = new RegionInfo(cultureInfo.LCID);
+        RegionInfo myRI1 = new RegionInfo(cultureInfo.Name);
 
         return myRI1.ISOCurrencySymbol;
     }
     
     public static string GetCurrencySymbol(this CultureInfo cultureInfo)
     {
-        RegionInfo myRI1 = new RegionInfo(cultureInfo.LCID);
+        RegionInfo myRI1 = new RegionInfo(cultureInfo.Name);
 
         return myRI1.CurrencySymbol;
     }
