@@ -19,15 +19,11 @@ public static class CurrencyExtensions
     
     public static string GetISOCurrencySymbol(this CultureInfo cultureInfo)
     {
-        RegionInfo myRI1 = new RegionInfo(cultureInfo.Name);
-
-        return myRI1.ISOCurrencySymbol;
+        return new RegionInfo(cultureInfo.Name).ISOCurrencySymbol;
     }
     
     public static string GetCurrencySymbol(this CultureInfo cultureInfo)
     {
-        RegionInfo myRI1 = new RegionInfo(cultureInfo.Name);
-
-        return myRI1.CurrencySymbol;
+        return new RegionInfo(cultureInfo.Name).CurrencySymbol;
     }
 }
