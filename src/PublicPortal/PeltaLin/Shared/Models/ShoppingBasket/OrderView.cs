@@ -149,8 +149,7 @@ namespace PeltaLin.Shared
 
         public decimal GetSubTotal()
         {
-            var sb = OrderLines.Sum(p => p.GetTotalPrice());
-            return sb;
+            return OrderLines.Sum(p => p.GetTotalPrice());
         }
 
         public decimal GetTotalPrice()
@@ -165,8 +164,7 @@ namespace PeltaLin.Shared
 
         public decimal GetTotalDiscount()
         {
-            var discount = GetSubTotal() + Surcharges - GetTotalPrice();
-            return discount;
+            return GetSubTotal() + Surcharges - GetTotalPrice();
         }
         public int ScheduleEventId { get; set; }
         public string? ScheduleEventHour { get; set; }
